@@ -1,0 +1,15 @@
+using Thrift.Transport;
+
+namespace Thrift.Transport
+{
+    public class TTransportFactory
+    {
+        /// <summary>
+        /// Returns the given transport unwrapped; subclasses override to wrap it.
+        /// </summary>
+        public virtual TTransport GetTransport(TTransport trans)
+        {
+            return trans;
+        }
+    }
+}

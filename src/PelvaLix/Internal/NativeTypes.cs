@@ -21,6 +21,16 @@ namespace PelvaLix.Internal
     };
 
     /// <summary>
+    /// A rigid body's inertia tensor and the tensor's rotation, laid out like RigidBodyDesc.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 4)]
+    internal struct Inertia
+    {
+        public Vector3 tensor;
+        public Quaternion rotation;
+    };
+
+    /// <summary>
     /// Sequential with 4-byte packing, like RigidBodyDesc.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 4)]

@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 public class GameServiceTests
@@ -6,12 +5,9 @@ public class GameServiceTests
     [Fact]
     public void PopupLocationsRunBottomRowThenTopRowLeftToRight()
     {
-        var columns = new[] { "LEFT", "CENTER", "RIGHT" };
-        foreach (GameCirclePopupLocation location in Enum.GetValues(typeof(GameCirclePopupLocation)))
-        {
-            int value = (int)location;
-            Assert.Equal((value < 3 ? "BOTTOM_" : "TOP_") + columns[value % 3], location.ToString());
-        }
+        var names = new[] { "BOTTOM_LEFT", "BOTTOM_CENTER", "BOTTOM_RIGHT", "TOP_LEFT", "TOP_CENTER", "TOP_RIGHT" };
+        for (int value = 0; value < names.Length; value++)
+            Assert.Equal(names[value], ((GameCirclePopupLocation)value).ToString());
     }
 
     [Fact]

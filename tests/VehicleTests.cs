@@ -1,4 +1,3 @@
-using System;
 using PelvaLix;
 using Xunit;
 
@@ -14,10 +13,9 @@ public class VehicleTests
     [Fact]
     public void WheelsComeFrontPairFirstWithLeftEven()
     {
-        Assert.Equal(WheelIndex.FrontLeft, (WheelIndex)0);
-        Assert.Equal(WheelIndex.FrontRight, (WheelIndex)1);
-        foreach (WheelIndex wheel in Enum.GetValues(typeof(WheelIndex)))
-            Assert.Equal((int)wheel % 2 == 0, wheel.ToString().EndsWith("Left"));
+        var names = new[] { "FrontLeft", "FrontRight", "RearLeft", "RearRight", "Rear1Left", "Rear1Right", "Rear2Left", "Rear2Right" };
+        for (int value = 0; value < names.Length; value++)
+            Assert.Equal(names[value], ((WheelIndex)value).ToString());
     }
 
     [Fact]

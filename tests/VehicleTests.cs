@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.InteropServices;
 using PelvaLix;
 using Xunit;
 
@@ -22,5 +24,12 @@ public class VehicleTests
     public void DefaultSurfaceIsAsphalt()
     {
         Assert.Equal(SurfaceType.Asphalt, default(SurfaceType));
+    }
+
+    [Fact]
+    public void TrailerJointPassesTheWholeTrailerPointer()
+    {
+        var joint = typeof(GearType).Assembly.GetType("PelvaLix.Internal.TrailerJoint");
+        Assert.Equal(IntPtr.Size, (int)Marshal.OffsetOf(joint, "loc1"));
     }
 }

@@ -36,7 +36,7 @@ namespace PelvaLix.Internal
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
     internal struct TrailerJoint
     {
-        [MarshalAs(UnmanagedType.I4)]
+        [MarshalAs(UnmanagedType.SysInt)]
         public IntPtr trailer;
         public Vector3 loc1;
         public Vector3 loc2;

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 /// <summary>
 /// Flush has value 0, so it is the default.
 /// </summary>

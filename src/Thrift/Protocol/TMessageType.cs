@@ -1,5 +1,3 @@
-using System;
-
 namespace Thrift.Protocol
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using Thrift.Transport;
-
 namespace Thrift.Transport
 {
     public class TTransportFactory
